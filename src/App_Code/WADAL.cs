@@ -19,7 +19,7 @@ namespace QuasaLia.WADAL.Users
         public int Add(QuasaLia.WAModel.Users.User model)
         {
             return Convert.ToInt32(Execute("INSERT INTO Users VALUES (NULL, @p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7); SELECT last_insert_rowid();",
-                model.NickName, model.Email, model.ContactEmail, model.Password, model.RegisterTime, model.HomepageAddress, model.CommentStataus, model.MessageStatus));
+                model.NickName, model.Email, model.ContactEmail, model.Password, model.RegisterTime, model.HomepageAddress, model.CommentStatus, model.MessageStatus));
         }
 
         private static object Execute(string sql, params object[] values)

@@ -11,7 +11,7 @@ namespace QuasaLia.WAModel.Users
         public string Password { get; set; }
         public DateTime RegisterTime { get; set; }
         public string HomepageAddress { get; set; }
-        public bool CommentStataus { get; set; }
+        public bool CommentStatus { get; set; }
         public bool MessageStatus { get; set; }
     }
 }

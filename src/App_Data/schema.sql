@@ -1,1 +1,1 @@
-CREATE TABLE Users (UserID INTEGER PRIMARY KEY AUTOINCREMENT, NickName, Email, ContactEmail, Password, RegisterTime, HomepageAddress, CommentStataus, MessageStatus);
+CREATE TABLE Users (UserID INTEGER PRIMARY KEY AUTOINCREMENT, NickName, Email, ContactEmail, Password, RegisterTime, HomepageAddress, CommentStatus, MessageStatus);
